@@ -107,8 +107,9 @@ namespace FreeMi.Forms
 		/// </summary>
 		public void ShowBalloonTip(int timeout, string tipTitle, string tipText, ToolTipIcon tipIcon)
 		{
-			// A User icon becomes Info, so callers never need a custom balloon icon to be set.
-			if (tipIcon == ToolTipIcon.User)
+			// A User icon (the shell's NIIF_USER, 4, which ToolTipIcon does not name) becomes Info,
+			// so callers never need a custom balloon icon to be set.
+			if (tipIcon == (ToolTipIcon)4)
 				tipIcon = ToolTipIcon.Info;
 
 			NotifyIcon.ShowBalloonTip(timeout, tipTitle, tipText, tipIcon);
