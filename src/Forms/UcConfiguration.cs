@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -27,6 +28,11 @@ namespace FreeMi.Forms
         }
 
         #region Members
+
+        /// <summary>
+        /// The picture of every browse button, read once from the resources.
+        /// </summary>
+        private static readonly Icon folderIcon = Properties.Resources.IcoFolder;
 
         private FolderCollection Folders { get; set; }
 
@@ -83,7 +89,7 @@ namespace FreeMi.Forms
         {
             if (e.ColumnIndex == columnBrowse.Index)
             {
-                e.Value = Properties.Resources.IcoFolder;
+                e.Value = folderIcon;
                 e.FormattingApplied = true;
             }
         }
