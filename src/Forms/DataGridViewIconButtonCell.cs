@@ -73,7 +73,14 @@ namespace FreeMi.Forms
                 }
                 finally
                 {
+                    // The Clip getter returned a copy, and a bitmap converted from an Icon above
+                    // belongs to this paint alone: both are released here.
                     graphics.Clip = oldClip;
+                    oldClip.Dispose();
+                    if (formattedValue is Icon)
+                    {
+                        img.Dispose();
+                    }
                 }
             }
         }
