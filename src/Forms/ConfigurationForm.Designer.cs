@@ -47,7 +47,7 @@ namespace FreeMi.Forms
             this.tabPageVideos = new System.Windows.Forms.TabPage();
             this.tabPageMusic = new System.Windows.Forms.TabPage();
             this.tabPagePictures = new System.Windows.Forms.TabPage();
-            this.tabPagePodcasts = new System.Windows.Forms.TabPage();
+            this.tabPageAllMedias = new System.Windows.Forms.TabPage();
             this.panelButtons = new System.Windows.Forms.Panel();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.buttonOK = new System.Windows.Forms.Button();
@@ -65,7 +65,7 @@ namespace FreeMi.Forms
             this.tabControl.Controls.Add(this.tabPageVideos);
             this.tabControl.Controls.Add(this.tabPageMusic);
             this.tabControl.Controls.Add(this.tabPagePictures);
-            this.tabControl.Controls.Add(this.tabPagePodcasts);
+            this.tabControl.Controls.Add(this.tabPageAllMedias);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.Location = new System.Drawing.Point(0, 0);
             this.tabControl.Name = "tabControl";
@@ -270,14 +270,14 @@ namespace FreeMi.Forms
             this.tabPagePictures.Text = "tabPagePictures";
             this.tabPagePictures.UseVisualStyleBackColor = true;
             // 
-            // tabPagePodcasts
+            // tabPageAllMedias
             // 
-            this.tabPagePodcasts.Location = new System.Drawing.Point(4, 22);
-            this.tabPagePodcasts.Name = "tabPagePodcasts";
-            this.tabPagePodcasts.Size = new System.Drawing.Size(616, 381);
-            this.tabPagePodcasts.TabIndex = 3;
-            this.tabPagePodcasts.Text = "tabPagePodcasts";
-            this.tabPagePodcasts.UseVisualStyleBackColor = true;
+            this.tabPageAllMedias.Location = new System.Drawing.Point(4, 22);
+            this.tabPageAllMedias.Name = "tabPageAllMedias";
+            this.tabPageAllMedias.Size = new System.Drawing.Size(616, 381);
+            this.tabPageAllMedias.TabIndex = 3;
+            this.tabPageAllMedias.Text = "tabPageAllMedias";
+            this.tabPageAllMedias.UseVisualStyleBackColor = true;
             // 
             // panelButtons
             // 
@@ -351,7 +351,7 @@ namespace FreeMi.Forms
         private System.Windows.Forms.Button buttonCancel;
         private System.Windows.Forms.Button buttonOK;
         private System.Windows.Forms.TabPage tabPageMusic;
-        private System.Windows.Forms.TabPage tabPagePodcasts;
+        private System.Windows.Forms.TabPage tabPageAllMedias;
         private System.Windows.Forms.TabPage tabPagePictures;
         private System.Windows.Forms.TabPage tabPageGeneral;
         private System.Windows.Forms.CheckBox checkBoxCheckNewVersion;

@@ -21,7 +21,7 @@ namespace FreeMi.Forms
             this.tabPageGeneral.Text = FreeMi.Properties.Resources.General;
             this.tabPageVideos.Text = FreeMi.Properties.Resources.VideosFolders;
             this.tabPageMusic.Text = FreeMi.Properties.Resources.MusicFolders;
-            this.tabPagePodcasts.Text = FreeMi.Properties.Resources.AllMedias;
+            this.tabPageAllMedias.Text = FreeMi.Properties.Resources.AllMedias;
             this.tabPagePictures.Text = FreeMi.Properties.Resources.PicturesFolders;
             this.buttonOK.Text = FreeMi.Properties.Resources.OK;
             this.buttonCancel.Text = FreeMi.Properties.Resources.Cancel;
@@ -90,7 +90,7 @@ namespace FreeMi.Forms
             this.VideosUserControl = AddUcConfiguration(this.tabPageVideos, settings.VideoFolders);
             this.MusicUserControl = AddUcConfiguration(this.tabPageMusic, settings.MusicFolders);
             this.PicturesUserControl = AddUcConfiguration(this.tabPagePictures, settings.PictureFolders);
-            this.AllMediasUserControl = AddUcConfiguration(this.tabPagePodcasts, settings.AllMediasFolders);
+            this.AllMediasUserControl = AddUcConfiguration(this.tabPageAllMedias, settings.AllMediasFolders);
         }
 
         #region Members
