@@ -113,15 +113,15 @@ namespace FreeMi.Forms
         {
             for (int i = 2; i < 10; i++)
             {
-                int temp = (int)Math.Pow(2, i);
+                int bufferSize = (int)Math.Pow(2, i);
 
-                if (temp == defaultBufferSize)
+                if (bufferSize == defaultBufferSize)
                 {
-                    comboBox.Items.Add(string.Format("{0} ({1})", temp, Properties.Resources.ByDefault));
+                    comboBox.Items.Add(string.Format("{0} ({1})", bufferSize, Properties.Resources.ByDefault));
                 }
                 else
                 {
-                    comboBox.Items.Add(temp);
+                    comboBox.Items.Add(bufferSize);
                 }
             }
         }
