@@ -44,10 +44,9 @@ namespace FreeMi.Forms
             // Test current checkBoxRunAtWindowsStartup value
             try
             {
-                RegistryKey partialKey = Registry.CurrentUser;
                 // If the Run key is missing, OpenSubKey returns null and the call below throws.
                 // The catch then leaves the box unchecked.
-                RegistryKey key = partialKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", false);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", false);
                 try
                 {
                     object value = key.GetValue(Application.ProductName, false);
@@ -184,8 +183,7 @@ namespace FreeMi.Forms
                 // Modify registry regarding the value of checkBoxRunAtWindowsStartup
                 try
                 {
-                    RegistryKey partialKey = Registry.CurrentUser;
-                    RegistryKey key = partialKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+                    RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
                     try
                     {
                         // The value is written only when missing or different, and deleted only
